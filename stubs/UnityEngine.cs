@@ -5,7 +5,7 @@ namespace UnityEngine;
 
 public class SerializeField : System.Attribute { }
 public class ExecuteInEditMode : System.Attribute { }
-public class Range : System.Attribute { public Range(float min, float max) { } }
+public class RangeAttribute : System.Attribute { public RangeAttribute(float min, float max) { } }
 public record struct Vector2(float x, float y);
 public record struct Vector3(float x, float y, float z);
 public class MonoBehaviour { public Transform transform; }
